@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 [Serializable]
 public partial class GUIScript : MonoBehaviour {
+    public GUISkin mainSkin;
     public GUIScript () {
     }
     public virtual void  Start (){
